@@ -294,7 +294,7 @@ namespace CalcApp
                     }
                     else if (unit2 == "km")
                     {
-                        result = (Convert.ToDouble(x) * 0.0212);
+                        result = (Convert.ToDouble(x) * 0.0201);
                     }
                     else if (unit2 == "inches")
                     {
@@ -359,7 +359,7 @@ namespace CalcApp
                         result = Convert.ToDouble(x);
                     }
                     break;
-                case "Sq. m":
+                case "Sq meters":
                     if (unit2 == "Sq inches")
                     {
                         result = (Convert.ToDouble(x) * 1550);
@@ -424,7 +424,7 @@ namespace CalcApp
                     }
                     else if (unit2 == "Sq miles")
                     {
-                        result = (Convert.ToDouble(x) * ((2.3) / Math.Pow(10, 10)));
+                        result = (Convert.ToDouble(x) * ((2.49) / Math.Pow(10, 10)));
                     }
                     else if (unit2 == "acres")
                     {
@@ -538,7 +538,7 @@ namespace CalcApp
                     }
                     else if (unit2 == "Sq miles")
                     {
-                        result = (Convert.ToDouble(x) * 0.00009766);
+                        result = (Convert.ToDouble(x) * 0.000009766);
                     }
                     else if (unit2 == "acres")
                     {
@@ -1256,7 +1256,7 @@ namespace CalcApp
                     }
                     else if (unit2 == "km/hr/sec")
                     {
-                        result = (Convert.ToDouble(x) * 0.36);
+                        result = (Convert.ToDouble(x) * 0.036);
                     }
                     else if (unit2 == "ft/hr/sec")
                     {
@@ -1466,7 +1466,7 @@ namespace CalcApp
                     }
                     else if (unit2 == "knots/sec")
                     {
-                        result = (Convert.ToDouble(x) * 0.4572);
+                        result = (Convert.ToDouble(x) * 0.5925);
                     }
                     else
                     {
@@ -1698,7 +1698,7 @@ namespace CalcApp
                     }
                     else if (unit2 == "Btu")
                     {
-                        result = (Convert.ToDouble(x) * 0.0929);
+                        result = (Convert.ToDouble(x) * 0.00929);
                     }
                     else
                     {

@@ -630,7 +630,7 @@ namespace CalcApp
 		private void Form1_Load(object sender, System.EventArgs e)
 		{
 			mnItemclick ="Basic";
-			label2.Text=" ";
+			label2.Text="0";
 			lblDegR.Text="RAD";
 			lblMM.Text="";
 			mnItem1.Checked=true;
@@ -1186,12 +1186,12 @@ namespace CalcApp
 		
 			cal.op=true;
 			flag=true;
-			btnoperator="+";
 			numpress =0;
 			if (cal.value1 != null & cal.value2 != null)
 			{
 				cal.count(cal.value1 ,cal.value2,btnoperator,keypress) ;
 			}
+			btnoperator="+";
 			lastkey ="operator";
 		}
 		private void imgBtnMinus_Click(object sender, System.EventArgs e)
@@ -1211,11 +1211,11 @@ namespace CalcApp
 			cal.op=true;
 			flag =true;
 			numpress =0;
-			btnoperator="-";
 			if (cal.value1 != null & cal.value2 != null)
 			{
 				cal.count(cal.value1 ,cal.value2,btnoperator,keypress) ;
 			}
+			btnoperator="-";
 			lastkey ="operator";
 		}
 
@@ -1236,11 +1236,11 @@ namespace CalcApp
 			cal.op=true;
 			flag=true;
 			numpress=0;
-			btnoperator="*";
 			if (cal.value1 != null & cal.value2 != null)
 			{
 				cal.count(cal.value1 ,cal.value2,btnoperator,keypress) ;
 			}
+			btnoperator="*";
 			lastkey ="operator";
 		}
 
@@ -1261,11 +1261,11 @@ namespace CalcApp
 			cal.op=true;
 			flag=true;
 			numpress=0;
-			btnoperator="/";
 			if (cal.value1 != null & cal.value2 != null)
 			{
 				cal.count(cal.value1 ,cal.value2,btnoperator,keypress) ;
 			}
+			btnoperator="/";
 			lastkey ="operator";
 		}
 
@@ -1464,11 +1464,11 @@ namespace CalcApp
 					cal.op=true;
 					flag=true;
 					numpress=0;
-					btnoperator="Powery";
 					if (cal.value1!=null & cal.value2!=null)
 					{
 						cal.count(cal.value1 ,cal.value2,btnoperator,keypress) ;
 					}
+					btnoperator="Powery";
 					lastkey ="operator";
 					break;
 				case"Algebra":
@@ -1486,11 +1486,11 @@ namespace CalcApp
 					cal.op=true;
 					flag=true;
 					numpress=0;
-					btnoperator="Powery";
 					if (cal.value1!=null & cal.value2!=null)
 					{
 						cal.count(cal.value1 ,cal.value2,btnoperator,keypress) ;
 					}
+					btnoperator="Powery";
 					lastkey ="operator";
 					break;
 				case"Trigo - Basic":
@@ -1508,11 +1508,11 @@ namespace CalcApp
 					cal.op=true;
 					flag=true;
 					numpress=0;
-					btnoperator="Powery";
 					if (cal.value1!=null & cal.value2!=null)
 					{
 						cal.count(cal.value1 ,cal.value2,btnoperator,keypress) ;
 					}
+					btnoperator="Powery";
 					lastkey ="operator";
 					break;
 				case "Trigo - Ext":
@@ -1565,7 +1565,6 @@ namespace CalcApp
 					{
 						label2.Text =Convert.ToString(Math.Abs(Convert.ToDouble(key)));
 					}
-					btnoperator="+/-";
 					key=label2.Text;
 					cal.op=true;
 					flag=true;
@@ -1584,7 +1583,6 @@ namespace CalcApp
 					{
 						label2.Text =Convert.ToString(Math.Abs(Convert.ToDouble(key)));
 					}
-					btnoperator="+/-";
 					cal.value1=label2.Text;
 				}
 			}
@@ -1595,11 +1593,11 @@ namespace CalcApp
 			if(lastkey == "digit")
 			{
 				cal.value1=key;
-				tempresult=Convert.ToDouble(cal.value1);
+				tempresult+=Convert.ToDouble(cal.value1);
 			}
 			else
 			{
-				tempresult=Convert.ToDouble(cal.value1);
+				tempresult+=Convert.ToDouble(cal.value1);
 			}
 			lblMM.Text ="M";	
 			keyMplus="Mplus";

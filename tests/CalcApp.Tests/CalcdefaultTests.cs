@@ -1,0 +1,81 @@
+using Xunit;
+
+namespace CalcApp.Tests
+{
+	public class CalcdefaultTests : MainWindowTest
+	{
+		[Fact]
+		public void BasicAdds()
+		{
+			Press("2", "+", "3", "=");
+			Assert.Equal("5", Display);
+		}
+
+		[Fact]
+		public void AlgebraFactorial()
+		{
+			Menu("mnItem2");
+			Press("5", "imgBtnCE");
+			Assert.Equal("120", Display);
+		}
+
+		[Fact]
+		public void TrigoBasicCosineInDegrees()
+		{
+			Menu("mnItem3");
+			Press("imgBtnExp");
+			Press("3", "0", "imgBtnMC");
+			Assert.StartsWith("0.866025", Display);
+		}
+
+		[Theory]
+		[InlineData("imgBtnBackward", new[] { "1" }, "1.175201")]
+		[InlineData("imgBtnCE", new[] { "1" }, "0.881373")]
+		[InlineData("imgBtnPercent", new[] { "2" }, "1.316957")]
+		[InlineData("imgBtn1divx", new[] { ".", "5" }, "0.549306")]
+		public void TrigoExtHyperbolicAndInverses(string function, string[] number, string expected)
+		{
+			Menu("mnItem4");
+			Press(number);
+			Press(function);
+			Assert.StartsWith(expected, Display);
+		}
+
+		[Theory]
+		[InlineData(new[] { "2", "*", "3", "+", "4", "=" }, "10")]
+		[InlineData(new[] { "2", "+", "3", "=", "+", "4", "=" }, "9")]
+		public void ChainedOperatorsUseThePendingOne(string[] keys, string expected)
+		{
+			Press(keys);
+			Assert.Equal(expected, Display);
+		}
+
+		[Fact]
+		public void MemoryPlusAdds()
+		{
+			Press("2", "M+", "3", "M+", "MR");
+			Assert.Equal("5", Display);
+		}
+
+		[Fact]
+		public void PlusMinusOnFirstNumber()
+		{
+			Press("5", "+/-");
+			Assert.Equal("-5", Display);
+		}
+
+		[Fact]
+		public void PlusMinusOnSecondNumberKeepsOperator()
+		{
+			Press("5", "+", "3", "+/-", "=");
+			Assert.Equal("2", Display);
+		}
+
+		[Fact]
+		public void AboutShowsProduct()
+		{
+			Menu("menuItem4");
+			Assert.Equal("Dalratec Calculator", Field<System.Windows.Forms.Label>(Opened<About>(), "lblProduct").Text);
+		}
+	}
+}
