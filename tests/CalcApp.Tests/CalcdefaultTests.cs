@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using Xunit;
 
 namespace CalcApp.Tests
@@ -75,7 +76,7 @@ namespace CalcApp.Tests
 		public void AboutShowsProduct()
 		{
 			Menu("menuItem4");
-			Assert.Equal("Dalratec Calculator", Field<System.Windows.Forms.Label>(Opened<About>(), "lblProduct").Text);
+			Assert.Equal("Dalratec Calculator", Field<Label>(Opened<About>(), "lblProduct").Text);
 		}
 	}
 }
