@@ -1978,7 +1978,7 @@ namespace CalcApp
                     }
                     else if (unit2 == "Cubic Yards")
                     {
-                        result = (Convert.ToDouble(x) * 0.000020);
+                        result = (Convert.ToDouble(x) * 0.00002143);
                     }
                     else if (unit2 == "Fluid Ounces")
                     {

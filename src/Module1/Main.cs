@@ -66,9 +66,9 @@ namespace CalcApp
 					while (x>0)
 					{
 						total *= x;
-						value1 = Convert.ToString(total);
 						x--;
 					}
+					value1 = Convert.ToString(total);
 					break;
 				case "Sin":
 					if (kypress != null)

@@ -26,10 +26,12 @@ namespace CalcApp.Tests
 			Assert.Equal(expected, Convert(kind, from, to, value));
 		}
 
-		[Fact]
-		public void EmptyValueShowsNothing()
+		[Theory]
+		[InlineData("")]
+		[InlineData("2x")]
+		public void ValueThatIsNoNumberShowsNothing(string value)
 		{
-			Assert.Equal("", Convert("Length", "km", "miles", ""));
+			Assert.Equal("", Convert("Length", "km", "miles", value));
 		}
 
 		[Theory]
@@ -39,6 +41,7 @@ namespace CalcApp.Tests
 		[InlineData("cm/sec/sec", "km/hr/sec", 0.036)]
 		[InlineData("ft/sec/sec", "knots/sec", 0.5925)]
 		[InlineData("Kg-meters", "Btu", 0.00929)]
+		[InlineData("Cubic Inches", "Cubic Yards", 0.00002143)]
 		public void MendedFactors(string from, string to, double factor)
 		{
 			converterclass conv = new converterclass();

@@ -12,12 +12,14 @@ namespace CalcApp.Tests
 			Assert.Equal("5", Display);
 		}
 
-		[Fact]
-		public void AlgebraFactorial()
+		[Theory]
+		[InlineData(new[] { "5", "imgBtnCE" }, "120")]
+		[InlineData(new[] { "0", "imgBtnCE", "+", "2", "=" }, "3")]
+		public void AlgebraFactorial(string[] keys, string expected)
 		{
 			Menu("mnItem2");
-			Press("5", "imgBtnCE");
-			Assert.Equal("120", Display);
+			Press(keys);
+			Assert.Equal(expected, Display);
 		}
 
 		[Fact]
@@ -45,7 +47,29 @@ namespace CalcApp.Tests
 		[Theory]
 		[InlineData(new[] { "2", "*", "3", "+", "4", "=" }, "10")]
 		[InlineData(new[] { "2", "+", "3", "=", "+", "4", "=" }, "9")]
+		[InlineData(new[] { "5", "+", "3", "imgBtnXpow2" }, "64")]
 		public void ChainedOperatorsUseThePendingOne(string[] keys, string expected)
+		{
+			Press(keys);
+			Assert.Equal(expected, Display);
+		}
+
+		[Theory]
+		[InlineData(new[] { "1", "2", "3", "imgBtnBackward", "4" }, "124")]
+		[InlineData(new[] { "5", "+/-", "imgBtnBackward", "+", "2", "=" }, "2")]
+		[InlineData(new[] { "5", "+/-", "3" }, "-53")]
+		[InlineData(new[] { "1", ".", ".", "5", "+", "1", "=" }, "2.5")]
+		[InlineData(new[] { ".", "+", "2", "=" }, "2")]
+		public void EditingTheNumberTyped(string[] keys, string expected)
+		{
+			Press(keys);
+			Assert.Equal(expected, Display);
+		}
+
+		[Theory]
+		[InlineData(new[] { "1", "2", "3", "4", "5", "6", "7", "8", "9", "imgBtnXpow2" }, "1.524158E+16")]
+		[InlineData(new[] { "1", "2", "3", "4", "5", "6", "7", "8", "9", "*", "1", "0", "0", "0", "0", "0", "0", "=" }, "1.234568E+14")]
+		public void LongResultsKeepTheirMagnitude(string[] keys, string expected)
 		{
 			Press(keys);
 			Assert.Equal(expected, Display);

@@ -20,6 +20,7 @@ namespace CalcApp.Tests
 		[InlineData("1000", "12", "12", "88.85")]
 		[InlineData("1200", "0", "12", "100.00")]
 		[InlineData("1000", "", "12", "")]
+		[InlineData("1o00", "12", "12", "")]
 		public void MonthlyPayment(string amount, string rate, string months, string expected)
 		{
 			Assert.Equal(expected, Payment(amount, rate, months));

@@ -226,8 +226,9 @@ namespace CalcApp
 
 		private void btnConvert_Click(object sender, System.EventArgs e)
 		{
+			double number;
 			lblResult.Text="";
-			if(txtValue.Text=="")
+			if(!double.TryParse(txtValue.Text, out number))
 			{
 				return;
 			}

@@ -148,13 +148,11 @@ namespace CalcApp
 		{
 			double amount, rate, months, payment;
 			lblPayment.Text="";
-			if(txtAmount.Text=="" || txtRate.Text=="" || txtMonths.Text=="")
+			if(!double.TryParse(txtAmount.Text, out amount) || !double.TryParse(txtRate.Text, out rate) || !double.TryParse(txtMonths.Text, out months))
 			{
 				return;
 			}
-			amount=Convert.ToDouble(txtAmount.Text);
-			rate=Convert.ToDouble(txtRate.Text)/1200;
-			months=Convert.ToDouble(txtMonths.Text);
+			rate=rate/1200;
 			if(rate==0)
 			{
 				payment=amount/months;

@@ -1136,6 +1136,14 @@ namespace CalcApp
 			lastkey ="digit";
 			lastkeyequal =null ;
 		}
+		private string FitDisplay(string ans)
+		{
+			if(ans.IndexOf("E")<0 && (ans.IndexOf(".")<0 ? ans.Length : ans.IndexOf("."))<=14)
+			{
+				return ans.Substring(0,14);
+			}
+			return Convert.ToDouble(ans).ToString("0.######E+0");
+		}
 		private void imgBtnEqual_Click(object sender, System.EventArgs e)
 		{
 			if(lastkey == "digit")
@@ -1160,7 +1168,7 @@ namespace CalcApp
 				}
 				else
 				{
-					label2.Text=ans.Substring(0,14);
+					label2.Text=FitDisplay(ans);
 				}
 				cal.op=true;
 				cal.value2=null;
@@ -1294,14 +1302,14 @@ namespace CalcApp
 						cal.value1=null;
 						cal.value2=null;
 					}
-					label2.Text=".";
+					label2.Text="0.";
 					key=label2.Text;
 					flag=false;
 				}
 			}
 			else
 			{
-				if(numpress < 15)
+				if(numpress < 15 && label2.Text.IndexOf(".")<0)
 				{
 					if (lastkey =="=")
 					{
@@ -1329,7 +1337,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -1347,7 +1356,7 @@ namespace CalcApp
 					}
 					else
 					{
-						label2.Text=ans.Substring(0,14);
+						label2.Text=FitDisplay(ans);
 					}
 					lastkey ="operator";
 					lastkey ="=";
@@ -1361,7 +1370,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -1379,7 +1389,7 @@ namespace CalcApp
 					}
 					else
 					{
-						label2.Text=ans.Substring(0,14);
+						label2.Text=FitDisplay(ans);
 					}
 					lastkey ="operator";
 					lastkey ="=";
@@ -1420,7 +1430,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -1438,7 +1449,7 @@ namespace CalcApp
 					}
 					else
 					{
-						label2.Text=ans.Substring(0,14);
+						label2.Text=FitDisplay(ans);
 					}
 					lastkey ="operator";
 					lastkey ="=";
@@ -1524,7 +1535,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -1542,7 +1554,7 @@ namespace CalcApp
 					}
 					else
 					{
-						label2.Text=ans.Substring(0,14);
+						label2.Text=FitDisplay(ans);
 					}
 					lastkey ="operator";
 					lastkey ="=";
@@ -1567,7 +1579,7 @@ namespace CalcApp
 					}
 					key=label2.Text;
 					cal.op=true;
-					flag=true;
+					flag=false;
 				}
 			}    
 			else
@@ -1619,7 +1631,7 @@ namespace CalcApp
 					}
 					else
 					{
-						if(txtCalc.Length >1)
+						if(txtCalc.TrimStart('-').Length >1)
 						{
 							txtCalc=txtCalc.Substring(0,txtCalc.Length-1);
 						}
@@ -1630,7 +1642,7 @@ namespace CalcApp
 						label2.Text=txtCalc;
 						key=label2.Text;
 						cal.op=true;
-						flag=true;
+						flag=txtCalc=="0";
 						numpress=0;
 					}
 					break;
@@ -1661,7 +1673,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -1678,7 +1691,7 @@ namespace CalcApp
 						}
 						else
 						{
-							label2.Text=ans.Substring(0,14);
+							label2.Text=FitDisplay(ans);
 						}
 					}
 					else
@@ -1691,7 +1704,7 @@ namespace CalcApp
 						}
 						else
 						{
-							label2.Text=ans.Substring(0,14);
+							label2.Text=FitDisplay(ans);
 						}
 					}
 					lastkey ="operator";
@@ -1705,7 +1718,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -1723,7 +1737,7 @@ namespace CalcApp
 					}
 					else
 					{
-						label2.Text=ans.Substring(0,14);
+						label2.Text=FitDisplay(ans);
 					}
 					lastkey ="operator";
 					break;
@@ -1760,7 +1774,7 @@ namespace CalcApp
 						}
 						else
 						{
-							label2.Text=ans.Substring(0,14);
+							label2.Text=FitDisplay(ans);
 						}
 						cal.op=true;
 						cal.value2=null;
@@ -1779,7 +1793,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -1796,7 +1811,7 @@ namespace CalcApp
 						}
 						else
 						{
-							label2.Text=ans.Substring(0,14);
+							label2.Text=FitDisplay(ans);
 						}
 					}
 					else
@@ -1809,7 +1824,7 @@ namespace CalcApp
 						}
 						else
 						{
-							label2.Text=ans.Substring(0,14);
+							label2.Text=FitDisplay(ans);
 						}
 					}
 					lastkey ="operator";
@@ -1823,7 +1838,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -1841,7 +1857,7 @@ namespace CalcApp
 					}
 					else
 					{
-						label2.Text=ans.Substring(0,14);
+						label2.Text=FitDisplay(ans);
 					}
 					lastkey ="operator";
 					break;
@@ -1892,7 +1908,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -1910,7 +1927,7 @@ namespace CalcApp
 					}
 					else
 					{
-						label2.Text=ans.Substring(0,14);
+						label2.Text=FitDisplay(ans);
 					}
 					lastkey ="operator";
 					lastkey ="=";
@@ -1924,7 +1941,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -1941,7 +1959,7 @@ namespace CalcApp
 						}
 						else
 						{
-							label2.Text=ans.Substring(0,14);
+							label2.Text=FitDisplay(ans);
 						}
 					}
 					else
@@ -1954,7 +1972,7 @@ namespace CalcApp
 						}
 						else
 						{
-							label2.Text=ans.Substring(0,14);
+							label2.Text=FitDisplay(ans);
 						}
 					}
 					lastkey ="operator";
@@ -1968,7 +1986,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -1986,7 +2005,7 @@ namespace CalcApp
 					}
 					else
 					{
-						label2.Text=ans.Substring(0,14);
+						label2.Text=FitDisplay(ans);
 					}
 					break;
 			}
@@ -2023,7 +2042,7 @@ namespace CalcApp
 						}
 						else
 						{
-							label2.Text=ans.Substring(0,14);
+							label2.Text=FitDisplay(ans);
 						}
 						cal.op=true;
 						cal.value2=null;
@@ -2042,7 +2061,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -2059,7 +2079,7 @@ namespace CalcApp
 						}
 						else
 						{
-							label2.Text=ans.Substring(0,14);
+							label2.Text=FitDisplay(ans);
 						}
 					}
 					else
@@ -2072,7 +2092,7 @@ namespace CalcApp
 						}
 						else
 						{
-							label2.Text=ans.Substring(0,14);
+							label2.Text=FitDisplay(ans);
 						}
 					}
 					lastkey ="operator";
@@ -2086,7 +2106,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -2104,7 +2125,7 @@ namespace CalcApp
 					}
 					else
 					{
-						label2.Text=ans.Substring(0,14);
+						label2.Text=FitDisplay(ans);
 					}
 					lastkey ="operator";
 					break;
@@ -2124,7 +2145,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -2142,7 +2164,7 @@ namespace CalcApp
 					}
 					else
 					{
-						label2.Text=ans.Substring(0,14);
+						label2.Text=FitDisplay(ans);
 					}
 					lastkey ="operator";
 					lastkey ="=";
@@ -2156,7 +2178,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -2174,7 +2197,7 @@ namespace CalcApp
 					}
 					else
 					{
-						label2.Text=ans.Substring(0,14);
+						label2.Text=FitDisplay(ans);
 					}
 					lastkey ="operator";
 					lastkey ="=";
@@ -2188,7 +2211,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -2205,7 +2229,7 @@ namespace CalcApp
 						}
 						else
 						{
-							label2.Text=ans.Substring(0,14);
+							label2.Text=FitDisplay(ans);
 						}
 					}
 					else
@@ -2218,7 +2242,7 @@ namespace CalcApp
 						}
 						else
 						{
-							label2.Text=ans.Substring(0,14);
+							label2.Text=FitDisplay(ans);
 						}
 					}
 					lastkey ="operator";
@@ -2233,7 +2257,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -2251,7 +2276,7 @@ namespace CalcApp
 					}
 					else
 					{
-						label2.Text=ans.Substring(0,14);
+						label2.Text=FitDisplay(ans);
 					}
 					lastkey ="operator";
 					break;
@@ -2288,7 +2313,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -2306,7 +2332,7 @@ namespace CalcApp
 					}
 					else
 					{
-						label2.Text=ans.Substring(0,14);
+						label2.Text=FitDisplay(ans);
 					}
 					lastkey ="operator";
 					lastkey ="=";
@@ -2320,7 +2346,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -2337,7 +2364,7 @@ namespace CalcApp
 						}
 						else
 						{
-							label2.Text=ans.Substring(0,14);
+							label2.Text=FitDisplay(ans);
 						}
 					}
 					else
@@ -2350,7 +2377,7 @@ namespace CalcApp
 						}
 						else
 						{
-							label2.Text=ans.Substring(0,14);
+							label2.Text=FitDisplay(ans);
 						}
 					}
 					lastkey ="operator";
@@ -2364,7 +2391,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -2382,7 +2410,7 @@ namespace CalcApp
 					}
 					else
 					{
-						label2.Text=ans.Substring(0,14);
+						label2.Text=FitDisplay(ans);
 					}
 					lastkey ="operator";
 					break;
@@ -2402,7 +2430,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -2420,7 +2449,7 @@ namespace CalcApp
 					}
 					else
 					{
-						label2.Text=ans.Substring(0,14);
+						label2.Text=FitDisplay(ans);
 					}
 					lastkey ="operator";
 					lastkey ="=";
@@ -2434,7 +2463,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -2452,7 +2482,7 @@ namespace CalcApp
 					}
 					else
 					{
-						label2.Text=ans.Substring(0,14);
+						label2.Text=FitDisplay(ans);
 					}
 					lastkey ="operator";
 					lastkey ="=";
@@ -2466,7 +2496,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -2483,7 +2514,7 @@ namespace CalcApp
 						}
 						else
 						{
-							label2.Text=ans.Substring(0,14);
+							label2.Text=FitDisplay(ans);
 						}
 					}
 					else
@@ -2496,7 +2527,7 @@ namespace CalcApp
 						}
 						else
 						{
-							label2.Text=ans.Substring(0,14);
+							label2.Text=FitDisplay(ans);
 						}
 					}
 					lastkey ="operator";
@@ -2510,7 +2541,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -2528,7 +2560,7 @@ namespace CalcApp
 					}
 					else
 					{
-						label2.Text=ans.Substring(0,14);
+						label2.Text=FitDisplay(ans);
 					}
 					lastkey ="operator";
 					break;
@@ -2548,7 +2580,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -2562,7 +2595,7 @@ namespace CalcApp
 					ans=Convert.ToString(cal.total);
 					if(ans.Length >14)
 					{
-						label2.Text=ans.Substring(0,14);
+						label2.Text=FitDisplay(ans);
 					}
 					else
 					{
@@ -2579,7 +2612,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -2593,7 +2627,7 @@ namespace CalcApp
 					ans=Convert.ToString(cal.total);
 					if(ans.Length >14)
 					{
-						label2.Text=ans.Substring(0,14);
+						label2.Text=FitDisplay(ans);
 					}
 					else
 					{
@@ -2622,7 +2656,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -2636,7 +2671,7 @@ namespace CalcApp
 					ans=Convert.ToString(cal.total);
 					if(ans.Length >14)
 					{
-						label2.Text=ans.Substring(0,14);
+						label2.Text=FitDisplay(ans);
 					}
 					else
 					{
@@ -2661,7 +2696,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -2679,7 +2715,7 @@ namespace CalcApp
 					}
 					else
 					{
-						label2.Text=ans.Substring(0,14);
+						label2.Text=FitDisplay(ans);
 					}
 					lastkey ="operator";
 					lastkey ="=";
@@ -2693,7 +2729,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -2711,7 +2748,7 @@ namespace CalcApp
 					}
 					else
 					{
-						label2.Text=ans.Substring(0,14);
+						label2.Text=FitDisplay(ans);
 					}
 					lastkey ="operator";
 					lastkey ="=";
@@ -2737,7 +2774,8 @@ namespace CalcApp
 						}
 						else
 						{
-							cal.value2=key;
+							cal.count(cal.value1 ,key,btnoperator,keypress) ;
+							cal.value2=null;
 						}
 					}
 					cal.op=true;
@@ -2755,7 +2793,7 @@ namespace CalcApp
 					}
 					else
 					{
-						label2.Text=ans.Substring(0,14);
+						label2.Text=FitDisplay(ans);
 					}
 					lastkey ="operator";
 					cal.value1=null;
