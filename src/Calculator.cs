@@ -12,7 +12,7 @@ namespace CalcApp
 		public string value2 = null;
 		public double total=0.0,x=0.0;
 		classFunction function = new classFunction();
-		public void count(string v1, string v2, string oper, string kypress)
+		public void count(string v1, string v2, string oper, string keypress)
 		{
 			switch(oper)
 			{
@@ -71,7 +71,7 @@ namespace CalcApp
 					value1 = Convert.ToString(total);
 					break;
 				case "Sin":
-					if (kypress != null)
+					if (keypress != null)
 					{
 						total = Math.Sin(Convert.ToDouble(v1)*0.017453292519943295);
 						value1 = Convert.ToString(total);
@@ -83,7 +83,7 @@ namespace CalcApp
 					}
 					break;
 				case "Cos":
-					if (kypress != null)
+					if (keypress != null)
 					{
 						total = Math.Cos(Convert.ToDouble(v1)*0.017453292519943295);
 						value1 = Convert.ToString(total);
@@ -95,7 +95,7 @@ namespace CalcApp
 					}
 					break;
 				case "Tan":
-					if (kypress != null)
+					if (keypress != null)
 					{
 						total = Math.Tan(Convert.ToDouble(v1)*0.017453292519943295);
 						value1 = Convert.ToString(total);
@@ -107,7 +107,7 @@ namespace CalcApp
 					}
 					break;
 				case "Sin-1":
-					if (kypress != null)
+					if (keypress != null)
 					{
 						total = Math.Asin(Convert.ToDouble(v1))*180.0/Math.PI;
 						value1 = Convert.ToString(total);
@@ -119,7 +119,7 @@ namespace CalcApp
 					}
 					break;
 				case "Cos-1":
-					if (kypress != null)
+					if (keypress != null)
 					{
 						total = Math.Acos(Convert.ToDouble(v1))*180.0/Math.PI;
 						value1 = Convert.ToString(total);
@@ -131,7 +131,7 @@ namespace CalcApp
 					}
 					break;
 				case "Tan-1":
-					if (kypress != null)
+					if (keypress != null)
 					{
 						total = Math.Atan(Convert.ToDouble(v1))*180.0/Math.PI;
 						value1 = Convert.ToString(total);
