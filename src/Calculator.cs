@@ -73,7 +73,7 @@ namespace CalcApp
 				case "Sin":
 					if (keypress != null)
 					{
-						total = Math.Sin(Convert.ToDouble(v1)*0.017453292519943295);
+						total = Math.Sin(Convert.ToDouble(v1)*(Math.PI/180.0));
 						value1 = Convert.ToString(total);
 					}
 					else
@@ -85,7 +85,7 @@ namespace CalcApp
 				case "Cos":
 					if (keypress != null)
 					{
-						total = Math.Cos(Convert.ToDouble(v1)*0.017453292519943295);
+						total = Math.Cos(Convert.ToDouble(v1)*(Math.PI/180.0));
 						value1 = Convert.ToString(total);
 					}
 					else
@@ -97,7 +97,7 @@ namespace CalcApp
 				case "Tan":
 					if (keypress != null)
 					{
-						total = Math.Tan(Convert.ToDouble(v1)*0.017453292519943295);
+						total = Math.Tan(Convert.ToDouble(v1)*(Math.PI/180.0));
 						value1 = Convert.ToString(total);
 					}
 					else

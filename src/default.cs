@@ -1402,7 +1402,7 @@ namespace CalcApp
 							cal.value1=null;
 							cal.value2=null;
 						}
-						ans=Convert.ToString(3.141592653589793);
+						ans=Convert.ToString(Math.PI);
 						label2.Text=ans.Substring(0,14);
 						key=label2.Text;
 						flag=false;
@@ -1414,7 +1414,7 @@ namespace CalcApp
 							cal.value1=null;
 							cal.value2=null;
 						}
-						ans=Convert.ToString(3.141592653589793);
+						ans=Convert.ToString(Math.PI);
 						label2.Text=ans.Substring(0,14);
 						key=label2.Text;
 					}
