@@ -1604,8 +1604,7 @@ namespace CalcApp
 		{
 			if(lastkey == "digit")
 			{
-				cal.value1=key;
-				tempresult+=Convert.ToDouble(cal.value1);
+				tempresult+=Convert.ToDouble(key);
 			}
 			else
 			{
@@ -1613,7 +1612,10 @@ namespace CalcApp
 			}
 			lblMM.Text ="M";	
 			keyMplus="Mplus";
-			cal.value1=null;
+			if(lastkey == "=")
+			{
+				cal.value1=null;
+			}
 			cal.op=true;
 			flag=true;
 			numpress=0;
@@ -2290,8 +2292,7 @@ namespace CalcApp
 				case"Basic":
 					if(lastkey == "digit")
 					{
-						cal.value1=key;
-						tempresult=Convert.ToDouble(cal.value1);
+						tempresult=Convert.ToDouble(key);
 					}
 					else
 					{
@@ -2299,7 +2300,10 @@ namespace CalcApp
 					}
 					lblMM.Text ="M";	
 					keyMplus="Mplus";
-					cal.value1=null;
+					if(lastkey == "=")
+					{
+						cal.value1=null;
+					}
 					cal.op=true;
 					flag=true;
 					numpress=0;

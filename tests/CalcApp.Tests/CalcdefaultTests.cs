@@ -75,11 +75,15 @@ namespace CalcApp.Tests
 			Assert.Equal(expected, Display);
 		}
 
-		[Fact]
-		public void MemoryPlusAdds()
+		[Theory]
+		[InlineData(new[] { "2", "M+", "3", "M+", "MR" }, "5")]
+		[InlineData(new[] { "5", "+", "3", "M+", "=" }, "8")]
+		[InlineData(new[] { "5", "+", "3", "imgBtnMS", "=" }, "8")]
+		[InlineData(new[] { "5", "+", "M+", "3", "=" }, "8")]
+		public void MemoryKeysKeepTheCalculation(string[] keys, string expected)
 		{
-			Press("2", "M+", "3", "M+", "MR");
-			Assert.Equal("5", Display);
+			Press(keys);
+			Assert.Equal(expected, Display);
 		}
 
 		[Fact]
